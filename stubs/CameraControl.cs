@@ -239,11 +239,7 @@ namespace StandIns
 
         private static object To(object value, Type type)
         {
-            if (type == typeof(object) || type == typeof(void))
-            {
-                return type == typeof(void) ? null : value;
-            }
-            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            return type == typeof(object) ? value : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
         private static object Default(Type type)
@@ -251,14 +247,14 @@ namespace StandIns
             return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
         }
 
-        // The control's connection points: only the one of its event interface.
-
         string IRemotingTypeInfo.TypeName { get; set; }
 
         bool IRemotingTypeInfo.CanCastTo(Type fromType, object o)
         {
             return fromType == typeof(_DuEyeCam) || fromType.IsInstanceOfType(this);
         }
+
+        // The control's connection points: only the one of its event interface.
 
         void IConnectionPointContainer.EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
         {
