@@ -86,6 +86,7 @@ namespace StandIns
                     return this.Open((int)args[0]);
                 case "ExitCamera":
                     this.open = false;
+                    this.liveVideo = 0;
                     return null;
                 case "GetCameraID":
                     return this.open ? 1 : 0;
@@ -167,8 +168,9 @@ namespace StandIns
 
         /// <summary>
         /// A property, or a Get.../Set... pair, keeps its value under its name: a Set... keeps its
-        /// arguments, a Get... returns the first of them or, with ref parameters, writes them back
-        /// in order. Every other member answers the type's default and leaves its arguments alone.
+        /// arguments, a Get... returns the first of them or, with ref parameters, writes into each
+        /// the argument kept at its position, so that leading arguments such as a mode are skipped.
+        /// Every other member answers the type's default and leaves its arguments alone.
         /// </summary>
         private object Keep(MethodInfo method, object[] args)
         {
@@ -202,15 +204,16 @@ namespace StandIns
                 return Default(method.ReturnType);
             }
             ParameterInfo[] parameters = method.GetParameters();
-            int next = 0;
-            for (int i = 0; i < parameters.Length && next < kept.Length; i++)
+            bool written = false;
+            for (int i = 0; i < parameters.Length && i < kept.Length; i++)
             {
                 if (parameters[i].ParameterType.IsByRef)
                 {
-                    args[i] = To(kept[next++], parameters[i].ParameterType.GetElementType());
+                    args[i] = To(kept[i], parameters[i].ParameterType.GetElementType());
+                    written = true;
                 }
             }
-            return next > 0 ? Default(method.ReturnType) : To(kept[0], method.ReturnType);
+            return written ? Default(method.ReturnType) : To(kept[0], method.ReturnType);
         }
 
         private int SaveParameters(string path)

@@ -51,6 +51,9 @@ public class AxuEyeCamTests : Attached
         this.camera.StopLiveVideo(0);
         Assert.Equal(0, this.camera.HasVideoStarted());
         Assert.Equal(new[] { 1, 2 }, counts);
+        this.camera.StartLiveVideo(0);
+        this.camera.ExitCamera();
+        Assert.Equal(0, this.camera.HasVideoStarted());
     }
 
     /// <summary>Job 5.</summary>
@@ -108,6 +111,10 @@ public class AxuEyeCamTests : Attached
         double red = 0, green = 0, blue = 0;
         this.camera.GetWhiteBalanceMultipliers(ref red, ref green, ref blue);
         Assert.Equal(new[] { 1.25, 1.5, 1.75 }, new[] { red, green, blue });
+        this.camera.SetTimeout(2, 5000);
+        uint timeout = 0;
+        this.camera.GetTimeout(2, ref timeout);
+        Assert.Equal(5000u, timeout);
     }
 
     /// <summary>Job 7: each of the 34 properties keeps its own value.</summary>
