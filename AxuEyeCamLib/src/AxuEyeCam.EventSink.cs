@@ -114,92 +114,92 @@ namespace AxuEyeCamLib {
         /// always the host, not the multicaster.
         /// </summary>
         internal void RaiseOnEventOnFrame(object sender, _DuEyeCamEvents_EventOnFrameEvent e) {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.eventOnFrame != null)) {
+                this.eventOnFrame(sender, e);
             }
         }
         
         internal void RaiseOnEventOnSequence(object sender, System.EventArgs e) {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.eventOnSequence != null)) {
+                this.eventOnSequence(sender, e);
             }
         }
         
         internal void RaiseOnEventOnTrigger(object sender, System.EventArgs e) {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.eventOnTrigger != null)) {
+                this.eventOnTrigger(sender, e);
             }
         }
         
         internal void RaiseOnEventOnTransferFailed(object sender, System.EventArgs e) {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.eventOnTransferFailed != null)) {
+                this.eventOnTransferFailed(sender, e);
             }
         }
         
         internal void RaiseOnEventOnDeviceReconnected(object sender, System.EventArgs e) {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.eventOnDeviceReconnected != null)) {
+                this.eventOnDeviceReconnected(sender, e);
             }
         }
         
         internal void RaiseOnEventOnDeviceRemoved(object sender, System.EventArgs e) {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.eventOnDeviceRemoved != null)) {
+                this.eventOnDeviceRemoved(sender, e);
             }
         }
         
         internal void RaiseOnEventOnDeviceRemoval(object sender, System.EventArgs e) {
-            if ((this.h != null)) {
-                this.h(sender, e);
+            if ((this.eventOnDeviceRemoval != null)) {
+                this.eventOnDeviceRemoval(sender, e);
             }
         }
         
         internal void RaiseOnEventOnNewDevice(object sender, System.EventArgs e) {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.eventOnNewDevice != null)) {
+                this.eventOnNewDevice(sender, e);
             }
         }
         
         internal void RaiseOnEventOnAutoBrightnessFinished(object sender, System.EventArgs e) {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.eventOnAutoBrightnessFinished != null)) {
+                this.eventOnAutoBrightnessFinished(sender, e);
             }
         }
         
         internal void RaiseOnEventOnCameraMemory(object sender, System.EventArgs e) {
-            if ((this.k != null)) {
-                this.k(sender, e);
+            if ((this.eventOnCameraMemory != null)) {
+                this.eventOnCameraMemory(sender, e);
             }
         }
         
         internal void RaiseOnEventOnConnectionSpeedChanged(object sender, System.EventArgs e) {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.eventOnConnectionSpeedChanged != null)) {
+                this.eventOnConnectionSpeedChanged(sender, e);
             }
         }
         
         internal void RaiseOnEventOnOverlayDataLost(object sender, System.EventArgs e) {
-            if ((this.m != null)) {
-                this.m(sender, e);
+            if ((this.eventOnOverlayDataLost != null)) {
+                this.eventOnOverlayDataLost(sender, e);
             }
         }
         
         internal void RaiseOnEventOnStatusChanged(object sender, System.EventArgs e) {
-            if ((this.n != null)) {
-                this.n(sender, e);
+            if ((this.eventOnStatusChanged != null)) {
+                this.eventOnStatusChanged(sender, e);
             }
         }
         
         internal void RaiseOnEventOnSteal(object sender, System.EventArgs e) {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.eventOnSteal != null)) {
+                this.eventOnSteal(sender, e);
             }
         }
         
         internal void RaiseOnEventOnWBFinished(object sender, System.EventArgs e) {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.eventOnWBFinished != null)) {
+                this.eventOnWBFinished(sender, e);
             }
         }
         
@@ -207,32 +207,32 @@ namespace AxuEyeCamLib {
         /// Mouse coordinates and button state are passed along as the control reported them.
         /// </summary>
         internal void RaiseOnMouseMoveEvent(object sender, _DuEyeCamEvents_MouseMoveEvent e) {
-            if ((this.q != null)) {
-                this.q(sender, e);
+            if ((this.mouseMoveEvent != null)) {
+                this.mouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseDownEvent(object sender, _DuEyeCamEvents_MouseDownEvent e) {
-            if ((this.r != null)) {
-                this.r(sender, e);
+            if ((this.mouseDownEvent != null)) {
+                this.mouseDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnMouseUpEvent(object sender, _DuEyeCamEvents_MouseUpEvent e) {
-            if ((this.s != null)) {
-                this.s(sender, e);
+            if ((this.mouseUpEvent != null)) {
+                this.mouseUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.clickEvent != null)) {
+                this.clickEvent(sender, e);
             }
         }
         
         internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-            if ((this.u != null)) {
-                this.u(sender, e);
+            if ((this.dblClick != null)) {
+                this.dblClick(sender, e);
             }
         }
         
@@ -241,8 +241,8 @@ namespace AxuEyeCamLib {
         /// fields back after this returns.
         /// </summary>
         internal void RaiseOnError(object sender, _DuEyeCamEvents_ErrorEvent e) {
-            if ((this.v != null)) {
-                this.v(sender, e);
+            if ((this.error != null)) {
+                this.error(sender, e);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace AxuEyeCamLib
                 // Delegate.Combine with a null list returns just value, and a null value leaves
                 // the list as it was. Adding the same handler twice makes it run twice for each
                 // event, and one remove takes away only one copy.
-                k = (System.EventHandler)System.Delegate.Combine(k, value);
+                eventOnCameraMemory = (System.EventHandler)System.Delegate.Combine(eventOnCameraMemory, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
@@ -21,7 +21,7 @@ namespace AxuEyeCamLib
                 // Delegate.Remove drops only the last occurrence of value. Removing a handler that
                 // was never added leaves the list unchanged. Removing the only handler leaves
                 // null, so anything invoking this list must expect null.
-                k = (System.EventHandler)System.Delegate.Remove(k, value);
+                eventOnCameraMemory = (System.EventHandler)System.Delegate.Remove(eventOnCameraMemory, value);
             }
         }
 
@@ -30,12 +30,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                l = (System.EventHandler)System.Delegate.Combine(l, value);
+                eventOnConnectionSpeedChanged = (System.EventHandler)System.Delegate.Combine(eventOnConnectionSpeedChanged, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                l = (System.EventHandler)System.Delegate.Remove(l, value);
+                eventOnConnectionSpeedChanged = (System.EventHandler)System.Delegate.Remove(eventOnConnectionSpeedChanged, value);
             }
         }
 
@@ -44,12 +44,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                m = (System.EventHandler)System.Delegate.Combine(m, value);
+                eventOnOverlayDataLost = (System.EventHandler)System.Delegate.Combine(eventOnOverlayDataLost, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                m = (System.EventHandler)System.Delegate.Remove(m, value);
+                eventOnOverlayDataLost = (System.EventHandler)System.Delegate.Remove(eventOnOverlayDataLost, value);
             }
         }
 
@@ -58,12 +58,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                n = (System.EventHandler)System.Delegate.Combine(n, value);
+                eventOnStatusChanged = (System.EventHandler)System.Delegate.Combine(eventOnStatusChanged, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                n = (System.EventHandler)System.Delegate.Remove(n, value);
+                eventOnStatusChanged = (System.EventHandler)System.Delegate.Remove(eventOnStatusChanged, value);
             }
         }
 
@@ -72,12 +72,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                o = (System.EventHandler)System.Delegate.Combine(o, value);
+                eventOnSteal = (System.EventHandler)System.Delegate.Combine(eventOnSteal, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                o = (System.EventHandler)System.Delegate.Remove(o, value);
+                eventOnSteal = (System.EventHandler)System.Delegate.Remove(eventOnSteal, value);
             }
         }
 
@@ -86,12 +86,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                p = (System.EventHandler)System.Delegate.Combine(p, value);
+                eventOnWBFinished = (System.EventHandler)System.Delegate.Combine(eventOnWBFinished, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                p = (System.EventHandler)System.Delegate.Remove(p, value);
+                eventOnWBFinished = (System.EventHandler)System.Delegate.Remove(eventOnWBFinished, value);
             }
         }
 
@@ -105,12 +105,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                q = (_DuEyeCamEvents_MouseMoveEventHandler)System.Delegate.Combine(q, value);
+                mouseMoveEvent = (_DuEyeCamEvents_MouseMoveEventHandler)System.Delegate.Combine(mouseMoveEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                q = (_DuEyeCamEvents_MouseMoveEventHandler)System.Delegate.Remove(q, value);
+                mouseMoveEvent = (_DuEyeCamEvents_MouseMoveEventHandler)System.Delegate.Remove(mouseMoveEvent, value);
             }
         }
         public event _DuEyeCamEvents_MouseDownEventHandler MouseDownEvent
@@ -118,12 +118,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                r = (_DuEyeCamEvents_MouseDownEventHandler)System.Delegate.Combine(r, value);
+                mouseDownEvent = (_DuEyeCamEvents_MouseDownEventHandler)System.Delegate.Combine(mouseDownEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                r = (_DuEyeCamEvents_MouseDownEventHandler)System.Delegate.Remove(r, value);
+                mouseDownEvent = (_DuEyeCamEvents_MouseDownEventHandler)System.Delegate.Remove(mouseDownEvent, value);
             }
         }
         public event _DuEyeCamEvents_MouseUpEventHandler MouseUpEvent
@@ -131,12 +131,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                s = (_DuEyeCamEvents_MouseUpEventHandler)System.Delegate.Combine(s, value);
+                mouseUpEvent = (_DuEyeCamEvents_MouseUpEventHandler)System.Delegate.Combine(mouseUpEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                s = (_DuEyeCamEvents_MouseUpEventHandler)System.Delegate.Remove(s, value);
+                mouseUpEvent = (_DuEyeCamEvents_MouseUpEventHandler)System.Delegate.Remove(mouseUpEvent, value);
             }
         }
         /// <summary>
@@ -148,12 +148,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                t = (System.EventHandler)System.Delegate.Combine(t, value);
+                clickEvent = (System.EventHandler)System.Delegate.Combine(clickEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                t = (System.EventHandler)System.Delegate.Remove(t, value);
+                clickEvent = (System.EventHandler)System.Delegate.Remove(clickEvent, value);
             }
         }
         public event System.EventHandler DblClick
@@ -161,12 +161,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                u = (System.EventHandler)System.Delegate.Combine(u, value);
+                dblClick = (System.EventHandler)System.Delegate.Combine(dblClick, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                u = (System.EventHandler)System.Delegate.Remove(u, value);
+                dblClick = (System.EventHandler)System.Delegate.Remove(dblClick, value);
             }
         }
         /// <summary>
@@ -178,12 +178,12 @@ namespace AxuEyeCamLib
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                v = (_DuEyeCamEvents_ErrorEventHandler)System.Delegate.Combine(v, value);
+                error = (_DuEyeCamEvents_ErrorEventHandler)System.Delegate.Combine(error, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                v = (_DuEyeCamEvents_ErrorEventHandler)System.Delegate.Remove(v, value);
+                error = (_DuEyeCamEvents_ErrorEventHandler)System.Delegate.Remove(error, value);
             }
         }
 

@@ -22,14 +22,14 @@ namespace AxuEyeCamLib
                 // Handlers go only through this accessor, so keeping the attribute on both add and
                 // remove is what keeps a concurrent subscribe and unsubscribe from losing one
                 // another.
-                this.a += value;
+                this.eventOnFrame += value;
             }
             // Remove must use the same lock as add. If the attribute is dropped from just one
             // side, that pairing is no longer serialized.
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.a -= value;
+                this.eventOnFrame -= value;
             }
         }
 
@@ -43,12 +43,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.b += value;
+                this.eventOnSequence += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.b -= value;
+                this.eventOnSequence -= value;
             }
         }
 
@@ -57,12 +57,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.c += value;
+                this.eventOnTrigger += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.c -= value;
+                this.eventOnTrigger -= value;
             }
         }
 
@@ -71,12 +71,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.d += value;
+                this.eventOnTransferFailed += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.d -= value;
+                this.eventOnTransferFailed -= value;
             }
         }
 
@@ -89,12 +89,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.f += value;
+                this.eventOnDeviceReconnected += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.f -= value;
+                this.eventOnDeviceReconnected -= value;
             }
         }
 
@@ -108,12 +108,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.g += value;
+                this.eventOnDeviceRemoved += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.g -= value;
+                this.eventOnDeviceRemoved -= value;
             }
         }
 
@@ -122,12 +122,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.h += value;
+                this.eventOnDeviceRemoval += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.h -= value;
+                this.eventOnDeviceRemoval -= value;
             }
         }
 
@@ -136,12 +136,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.i += value;
+                this.eventOnNewDevice += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.i -= value;
+                this.eventOnNewDevice -= value;
             }
         }
 
@@ -154,12 +154,12 @@ namespace AxuEyeCamLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.j += value;
+                this.eventOnAutoBrightnessFinished += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.j -= value;
+                this.eventOnAutoBrightnessFinished -= value;
             }
         }
 

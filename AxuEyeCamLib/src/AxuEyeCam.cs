@@ -8,27 +8,27 @@ namespace AxuEyeCamLib {
 
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        private _DuEyeCamEvents_EventOnFrameEventHandler a;
-        private System.EventHandler b;
-        private System.EventHandler c;
-        private System.EventHandler d;
-        private System.EventHandler f;
-        private System.EventHandler g;
-        private System.EventHandler h;
-        private System.EventHandler i;
-        private System.EventHandler j;
-        private System.EventHandler k;
-        private System.EventHandler l;
-        private System.EventHandler m;
-        private System.EventHandler n;
-        private System.EventHandler o;
-        private System.EventHandler p;
-        private _DuEyeCamEvents_MouseMoveEventHandler q;
-        private _DuEyeCamEvents_MouseDownEventHandler r;
-        private _DuEyeCamEvents_MouseUpEventHandler s;
-        private System.EventHandler t;
-        private System.EventHandler u;
-        private _DuEyeCamEvents_ErrorEventHandler v;
+        private _DuEyeCamEvents_EventOnFrameEventHandler eventOnFrame;
+        private System.EventHandler eventOnSequence;
+        private System.EventHandler eventOnTrigger;
+        private System.EventHandler eventOnTransferFailed;
+        private System.EventHandler eventOnDeviceReconnected;
+        private System.EventHandler eventOnDeviceRemoved;
+        private System.EventHandler eventOnDeviceRemoval;
+        private System.EventHandler eventOnNewDevice;
+        private System.EventHandler eventOnAutoBrightnessFinished;
+        private System.EventHandler eventOnCameraMemory;
+        private System.EventHandler eventOnConnectionSpeedChanged;
+        private System.EventHandler eventOnOverlayDataLost;
+        private System.EventHandler eventOnStatusChanged;
+        private System.EventHandler eventOnSteal;
+        private System.EventHandler eventOnWBFinished;
+        private _DuEyeCamEvents_MouseMoveEventHandler mouseMoveEvent;
+        private _DuEyeCamEvents_MouseDownEventHandler mouseDownEvent;
+        private _DuEyeCamEvents_MouseUpEventHandler mouseUpEvent;
+        private System.EventHandler clickEvent;
+        private System.EventHandler dblClick;
+        private _DuEyeCamEvents_ErrorEventHandler error;
 
         /// <summary>
         /// The project holds no class id for the control, so this passes the all-zero one; where the
