@@ -124,14 +124,14 @@ public sealed partial class _DuEyeCamEvents_SinkHelper : _DuEyeCamEvents
     /// Every sink method follows the same rule: with no handler attached the event is dropped
     /// silently, so the control never sees an exception for an unsubscribed event.
     /// </summary>
-    public void EventOnFrame(int a)
+    public void EventOnFrame(int Framecount)
     {
         // The null check and the call read the field twice; a handler removed on another thread in
         // between would leave a null delegate to invoke.
         if (m_EventOnFrameDelegate != null)
         {
             // Framecount is handed on unchanged; the sink does no counting of its own.
-            m_EventOnFrameDelegate(a);
+            m_EventOnFrameDelegate(Framecount);
         }
     }
     
@@ -247,27 +247,27 @@ public sealed partial class _DuEyeCamEvents_SinkHelper : _DuEyeCamEvents
         }
     }
     
-    public void MouseMove(short a, short b, int c, int d)
+    public void MouseMove(short Button, short Shift, int x, int y)
     {
         if (m_MouseMoveDelegate != null)
         {
-            m_MouseMoveDelegate(a, b, c, d);
+            m_MouseMoveDelegate(Button, Shift, x, y);
         }
     }
     
-    public void MouseDown(short a, short b, int c, int d)
+    public void MouseDown(short Button, short Shift, int x, int y)
     {
         if (m_MouseDownDelegate != null)
         {
-            m_MouseDownDelegate(a, b, c, d);
+            m_MouseDownDelegate(Button, Shift, x, y);
         }
     }
     
-    public void MouseUp(short a, short b, int c, int d)
+    public void MouseUp(short Button, short Shift, int x, int y)
     {
         if (m_MouseUpDelegate != null)
         {
-            m_MouseUpDelegate(a, b, c, d);
+            m_MouseUpDelegate(Button, Shift, x, y);
         }
     }
     
@@ -291,14 +291,14 @@ public sealed partial class _DuEyeCamEvents_SinkHelper : _DuEyeCamEvents
     /// Both ref arguments go to the delegate, so changes made by any attached handler flow back to
     /// the control through this call.
     /// </summary>
-    public void Error(short a, ref string b, int c, string d, string e, int f, ref bool g)
+    public void Error(short Number, ref string Description, int Scode, string Source, string HelpFile, int HelpContext, ref bool CancelDisplay)
     {
         if (m_ErrorDelegate != null)
         {
             // With several handlers on one multicast delegate they run in order on the same ref
             // variables, so a later handler sees and may overwrite an earlier one's CancelDisplay
             // or Description.
-            m_ErrorDelegate(a, ref b, c, d, e, f, ref g);
+            m_ErrorDelegate(Number, ref Description, Scode, Source, HelpFile, HelpContext, ref CancelDisplay);
         }
     }
     
