@@ -8,9 +8,9 @@ namespace uEyeCamLib
 /// numbers, not the method names or their order, bind a handler to its event.
 /// </summary>
 [System.Runtime.InteropServices.ComImportAttribute()]
-[System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 [System.Runtime.InteropServices.GuidAttribute("1E2CF239-B2BB-4F45-8527-3BAF61AF6509")]
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 public interface _DuEyeCamEvents {
     
     [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -28,7 +28,7 @@ namespace uEyeCamLib {
 			// A failed lookup surfaces as an exception. m_ConnectionPoint then stays null, so the
 			// next add runs Init again.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-			this.m_ConnectionPoint = (IConnectionPoint) point;
+			this.m_ConnectionPoint = point;
 			// This relies on the list being null or empty whenever m_ConnectionPoint is null.
 			// Otherwise the listed helpers and their cookies would be dropped.
 			this.m_aEventSinkHelpers = new ArrayList();
