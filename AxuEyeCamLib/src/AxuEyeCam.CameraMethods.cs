@@ -564,7 +564,7 @@ namespace AxuEyeCamLib {
             double ret;
             // The cast only converts the control's return value to double. Units and precision are
             // the control's own, and this wrapper does no rounding or scaling.
-            ret = ((double)(this.ocx.GetFramesPerSecond()));
+            ret = this.ocx.GetFramesPerSecond();
             return ret;
         }
 
@@ -946,7 +946,7 @@ namespace AxuEyeCamLib {
             }
             double ret;
             // As in GetFramesPerSecond, the value is only cast to double, with no scaling.
-            ret = ((double)(this.ocx.GetFrameRate()));
+            ret = this.ocx.GetFrameRate();
             return ret;
         }
         
@@ -961,7 +961,7 @@ namespace AxuEyeCamLib {
             // Unlike most setters in this class, this one returns a double rather than an int
             // status. Its result must not be tested as if it were a status code. The value comes
             // straight from the control.
-            ret = ((double)(this.ocx.SetFrameRate(dFps)));
+            ret = this.ocx.SetFrameRate(dFps);
             return ret;
         }
         
@@ -973,7 +973,7 @@ namespace AxuEyeCamLib {
                 throw new AxHost.InvalidActiveXStateException("GetExposureTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             double ret;
-            ret = ((double)(this.ocx.GetExposureTime()));
+            ret = this.ocx.GetExposureTime();
             return ret;
         }
         
@@ -987,7 +987,7 @@ namespace AxuEyeCamLib {
             double ret;
             // Returns a double like SetFrameRate, not an int status. dExp reaches the control
             // unchecked, so zero or negative values are not stopped here.
-            ret = ((double)(this.ocx.SetExposureTime(dExp)));
+            ret = this.ocx.SetExposureTime(dExp);
             return ret;
         }
         

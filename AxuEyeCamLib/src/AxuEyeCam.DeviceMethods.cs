@@ -363,7 +363,7 @@ namespace AxuEyeCamLib
             }
             // The explicit cast fixes the wrapper's result as double, whatever numeric type the
             // interface reports.
-            double returnValue = ((double)(this.ocx.GetAutoContrastCorrectionValueDefault()));
+            double returnValue = this.ocx.GetAutoContrastCorrectionValueDefault();
             return returnValue;
         }
         
