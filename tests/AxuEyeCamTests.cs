@@ -10,7 +10,7 @@ using Xunit;
 
 public class AxuEyeCamTests : Attached
 {
-    /// <summary>Job 1: the host hands the control to the AxuEyeCam and connects its events.</summary>
+    /// <summary>The host hands the control to the AxuEyeCam and connects its events.</summary>
     [Fact]
     public void HostAttachesTheControlAndConnectsItsEvents()
     {
@@ -23,7 +23,6 @@ public class AxuEyeCamTests : Attached
         Assert.Equal(1, clicks);
     }
 
-    /// <summary>Job 3.</summary>
     [Fact]
     public void OpensAndClosesTheCameraAndReportsWhoItIsAndTheLastError()
     {
@@ -38,7 +37,6 @@ public class AxuEyeCamTests : Attached
         Assert.Contains("5", this.camera.GetErrorText());
     }
 
-    /// <summary>Job 4.</summary>
     [Fact]
     public void EachFrameReachesEventOnFrameWithItsCount()
     {
@@ -56,7 +54,6 @@ public class AxuEyeCamTests : Attached
         Assert.Equal(0, this.camera.HasVideoStarted());
     }
 
-    /// <summary>Job 5.</summary>
     [Fact]
     public void SavesImagesAndSavesAndLoadsTheParameters()
     {
@@ -87,7 +84,6 @@ public class AxuEyeCamTests : Attached
         }
     }
 
-    /// <summary>Job 6, through the Set/Get pairs.</summary>
     [Fact]
     public void SettingsSetThroughMethodsReadBack()
     {
@@ -117,7 +113,7 @@ public class AxuEyeCamTests : Attached
         Assert.Equal(5000u, timeout);
     }
 
-    /// <summary>Job 7: each of the 34 properties keeps its own value.</summary>
+    /// <summary>Each of the 34 properties keeps its own value.</summary>
     [Fact]
     public void PropertiesKeepWhatIsSet()
     {
@@ -133,7 +129,7 @@ public class AxuEyeCamTests : Attached
     }
 
     /// <summary>
-    /// Job 8: each of the control's events reaches the handler of its own .NET event, the
+    /// Each of the control's events reaches the handler of its own .NET event, the
     /// AxuEyeCam as sender, and no longer once that handler is removed.
     /// </summary>
     [Fact]

@@ -4,7 +4,7 @@ using StandIns;
 using uEyeCamLib;
 using Xunit;
 
-/// <summary>Job 9: the control's events through the interop assembly's event provider.</summary>
+/// <summary>The control's events through the interop assembly's event provider.</summary>
 public class EventProviderTests : IDisposable
 {
     private readonly CameraControl control = new CameraControl();

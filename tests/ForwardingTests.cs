@@ -6,7 +6,7 @@ using Xunit;
 public class ForwardingTests
 {
     /// <summary>
-    /// Job 6, the command-style members and every other method: the control gets the call under
+    /// The command-style members and every other method: the control gets the call under
     /// the method's name with its arguments in order, the caller gets the control's answer, and
     /// what the control writes into ref parameters comes back into the caller's variables.
     /// </summary>

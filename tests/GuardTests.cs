@@ -7,7 +7,7 @@ using Xunit;
 
 public class GuardTests
 {
-    /// <summary>Job 2: with no control attached, every member refuses and names itself.</summary>
+    /// <summary>With no control attached, every member refuses and names itself.</summary>
     [Fact]
     public void EveryMemberRefusesWhileNoControlIsAttached()
     {
